@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 
@@ -119,14 +120,14 @@ namespace 电缆报价系统单机版
                 }
                 catch { }
 
-                // Always supplies all fifteen c columns; the grid only has BOM列数 + 6 columns, and
-                // values beyond that are dropped.
+                // Lists all fifteen c columns; the grid only has BOM列数 + 6 columns, so only that
+                // many values are passed on.
                 窗口.DataGridViewGauge.Rows.Add(new object[] {编号, 行_规格["规格"].ToString(), 型号价格.ToString(), 
                     行_规格["加工费"] , 行_规格["利润"] , 行_规格["其它"] ,
                     行_规格["c1"].ToString(),行_规格["c2"].ToString(),行_规格["c3"].ToString(),行_规格["c4"].ToString(),行_规格["c5"].ToString(),
                     行_规格["c6"].ToString(),行_规格["c7"].ToString(),行_规格["c8"].ToString(),行_规格["c9"].ToString(),行_规格["c10"].ToString(),
                     行_规格["c11"].ToString(),行_规格["c12"].ToString(),行_规格["c13"].ToString(),行_规格["c14"].ToString(),行_规格["c15"].ToString()
-                }                    
+                }.Take(BOM列数 + 6).ToArray()
                 );
 
                 for (int i = 1; i <= BOM列数 + 6; i++)

@@ -87,6 +87,7 @@ namespace 电缆报价系统单机版
             this.按钮_取消.TabIndex = 20;
             this.按钮_取消.Text = "取  消";
             this.按钮_取消.UseVisualStyleBackColor = true;
+            this.按钮_取消.Click += new System.EventHandler(this.按钮_取消_Click);
             // 
             // 编辑框_备注
             // 

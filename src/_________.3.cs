@@ -53,5 +53,10 @@ namespace 电缆报价系统单机版
 
             this.Close();
         }
+
+        private void 按钮_取消_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -37,5 +37,10 @@ namespace 电缆报价系统单机版
             owner.选中原材料分类();
             this.Close();
         }
+
+        private void 按钮_取消_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+
+namespace 电缆报价系统单机版
+{
+    public partial class 窗口_表头_备注列表_修改 : Form
+    {
+        private 窗口_表头_备注列表 父窗口;
+
+        public 窗口_表头_备注列表_修改()
+        {
+            InitializeComponent();
+        }
+
+        private void 按钮_修改_Click(object sender, EventArgs e)
+        {
+            int id = 父窗口.表格_备注列表.CurrentRow.Index;
+
+            String 处理_id = 父窗口.表格_备注列表.Rows[id].Cells[2].Value.ToString();
+
+            父窗口.父窗口.主窗口.数据库.表头_备注列表_修改(处理_id, 编辑框_备注.Text);
+
+            父窗口.载入列表();
+            this.Close();
+
+        }
+
+        private void 窗口_表头_备注列表_修改_Load(object sender, EventArgs e)
+        {
+            父窗口 = (窗口_表头_备注列表)this.Owner;
+
+            int id = 父窗口.表格_备注列表.CurrentRow.Index;
+            String 处理_id = 父窗口.表格_备注列表.Rows[id].Cells[1].Value.ToString();
+            编辑框_备注.Text = 处理_id;
+
+        }
+    }
+}

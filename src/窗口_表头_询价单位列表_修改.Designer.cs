@@ -1,0 +1,66 @@
+namespace 电缆报价系统单机版
+{
+    partial class 窗口_表头_询价单位列表_修改
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.编辑框_询价单位 = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.按钮_修改 = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+
+            this.编辑框_询价单位.Font = new System.Drawing.Font("黑体", 13.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.编辑框_询价单位.Location = new System.Drawing.Point(193, 64);
+            this.编辑框_询价单位.Margin = new System.Windows.Forms.Padding(2);
+            this.编辑框_询价单位.Name = "编辑框_询价单位";
+            this.编辑框_询价单位.Size = new System.Drawing.Size(309, 50);
+            this.编辑框_询价单位.TabIndex = 17;
+
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("黑体", 13.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label1.Location = new System.Drawing.Point(67, 69);
+            this.label1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(112, 37);
+            this.label1.TabIndex = 18;
+            this.label1.Text = "询价单位:";
+
+            this.按钮_修改.Font = new System.Drawing.Font("黑体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.按钮_修改.Location = new System.Drawing.Point(537, 64);
+            this.按钮_修改.Margin = new System.Windows.Forms.Padding(2);
+            this.按钮_修改.Name = "按钮_修改";
+            this.按钮_修改.Size = new System.Drawing.Size(169, 50);
+            this.按钮_修改.TabIndex = 19;
+            this.按钮_修改.Text = "修  改";
+            this.按钮_修改.UseVisualStyleBackColor = true;
+            this.按钮_修改.Click += new System.EventHandler(this.按钮_修改_Click);
+
+            this.AutoScaleDimensions = new System.Drawing.SizeF(12F, 24F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 184);
+            this.Controls.Add(this.编辑框_询价单位);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.按钮_修改);
+            this.Name = "窗口_表头_询价单位列表_修改";
+            this.Text = "窗口_表头_询价单位列表_修改";
+            this.Load += new System.EventHandler(this.窗口_表头_询价单位列表_修改_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.TextBox 编辑框_询价单位;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button 按钮_修改;
+    }
+}
