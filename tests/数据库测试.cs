@@ -1,0 +1,35 @@
+using Xunit;
+
+namespace 电缆报价系统单机版.测试
+{
+    public class 数据库测试 : 环境
+    {
+        [Fact]
+        public void 删除型号_最后一个子项删除后才清除父项的子类()
+        {
+            数据库 库 = new 数据库();
+            库.添加型号("1", "YJV");
+            库.添加型号("1", "VV");
+            库.删除型号("2");
+            Assert.Equal("有", 库.返回BOM列表("1").Rows[0]["子类"]);
+            库.删除型号("3");
+            Assert.Equal("", 库.返回BOM列表("1").Rows[0]["子类"]);
+        }
+
+        [Fact]
+        public void Change_只在有测试用户时成功()
+        {
+            数据库 库 = new 数据库();
+            Assert.False(库.Change());
+            库.执行SQL("insert into 表1 (ID, 昵称, 账号) values (1, '测试用户', '1')");
+            Assert.True(库.Change());
+            库.Find();
+        }
+
+        [Fact]
+        public void 加密狗_找不到加密狗时没有信息()
+        {
+            Assert.Equal("\0\0", new 加密狗().返回加密狗信息());
+        }
+    }
+}
