@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
@@ -20,7 +21,10 @@ namespace 电缆报价系统单机版
             // The named mutex, keyed on the product name, allows only one running instance. ret is
             // false when another instance already owns it.
             using (System.Threading.Mutex mutex = new System.Threading.Mutex(true, Application.ProductName, out ret))
+            using (FileStream 锁 = new FileStream(Path.Combine(Path.GetTempPath(), Application.ProductName + ".lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))
             {
+                // Mono sees a named mutex only inside its own process; a lock on a file is seen by all.
+                try { 锁.Lock(0, 1); } catch (IOException) { ret = false; }
                
                 if (ret)
                 {

@@ -52,7 +52,7 @@ namespace 电缆报价系统单机版
             this.ModelTreeView.Dock = System.Windows.Forms.DockStyle.Left;
             this.ModelTreeView.HideSelection = false;
             this.ModelTreeView.Name = "ModelTreeView";
-            this.ModelTreeView.Width = 300;
+            this.ModelTreeView.Width = 400;
             this.ModelTreeView.BeforeExpand += new System.Windows.Forms.TreeViewCancelEventHandler(this.ModelTreeView_BeforeExpand);
             this.ModelTreeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.ModelTreeView_AfterSelect);
 
@@ -82,7 +82,7 @@ namespace 电缆报价系统单机版
             this.成本核算表.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.成本核算表.Name = "成本核算表";
             this.成本核算表.Columns[0].HeaderText = "";
-            this.成本核算表.Height = 150;
+            this.成本核算表.Height = 220;
             this.成本核算表.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.成本核算表_CellBeginEdit);
             this.成本核算表.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.成本核算表_CellEndEdit);
             this.成本核算表.ColumnHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.成本核算表_ColumnHeaderMouseDoubleClick);
@@ -90,7 +90,7 @@ namespace 电缆报价系统单机版
             this.原材料分类.Dock = System.Windows.Forms.DockStyle.Left;
             this.原材料分类.HideSelection = false;
             this.原材料分类.Name = "原材料分类";
-            this.原材料分类.Width = 300;
+            this.原材料分类.Width = 400;
             this.原材料分类.BeforeExpand += new System.Windows.Forms.TreeViewCancelEventHandler(this.原材料分类_BeforeExpand);
             this.原材料分类.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.原材料分类_AfterSelect);
 
@@ -126,7 +126,7 @@ namespace 电缆报价系统单机版
             this.快速报价表.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.快速报价表_CellEndEdit);
 
             this.编辑框_名称.Name = "编辑框_名称";
-            this.编辑框_名称.Width = 200;
+            this.编辑框_名称.Width = 300;
 
             this.复选框_低清.AutoSize = true;
             this.复选框_低清.Name = "复选框_低清";
@@ -235,7 +235,7 @@ namespace 电缆报价系统单机版
             this.AutoScaleDimensions = new System.Drawing.SizeF(12F, 24F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(1400, 850);
+            this.ClientSize = new System.Drawing.Size(2400, 1500);
             this.Controls.Add(this.选项卡);
             this.Name = "主窗口";
             this.Text = "电缆报价系统单机版";

@@ -12,6 +12,21 @@ namespace 电缆报价系统单机版.测试
         }
 
         [Fact]
+        public void 启动_打开主窗口并读出两棵树()
+        {
+            string 型号树 = null, 材料树 = null;
+            应答("主窗口", 窗口 =>
+            {
+                型号树 = ((主窗口)窗口).ModelTreeView.Nodes[0].Nodes[0].Text;
+                材料树 = ((主窗口)窗口).原材料分类.Nodes[0].Nodes[0].Text;
+                窗口.Close();
+            });
+            typeof(主窗口).Assembly.EntryPoint.Invoke(null, null);
+            Assert.Equal("电力电缆", 型号树);
+            Assert.Equal("导体", 材料树);
+        }
+
+        [Fact]
         public void 浏览型号_价格由用量和材料单价算出()
         {
             准备型号();

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace 电缆报价系统单机版.测试
 {
-    public class 数据库测试 : 环境
+    public class 规则测试 : 环境
     {
         [Fact]
         public void 删除型号_最后一个子项删除后才清除父项的子类()
@@ -30,6 +30,17 @@ namespace 电缆报价系统单机版.测试
         public void 加密狗_找不到加密狗时没有信息()
         {
             Assert.Equal("\0\0", new 加密狗().返回加密狗信息());
+        }
+
+        [Theory]
+        [InlineData("0", "零元整")]
+        [InlineData("10001", "壹万零壹元整")]
+        [InlineData("100010000", "壹亿零壹万元整")]
+        [InlineData("1234567.89", "壹佰贰拾叁万肆仟伍佰陆拾柒元捌角玖分")]
+        [InlineData("10000000000000", "溢出")]
+        public void 金额转换_大写金额(string 金额, string 大写)
+        {
+            Assert.Equal(大写, 金额转换类.返回大写金额(decimal.Parse(金额)));
         }
     }
 }
