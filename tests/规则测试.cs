@@ -1,3 +1,4 @@
+using Mono.Data.Sqlite;
 using Xunit;
 
 namespace 电缆报价系统单机版.测试
@@ -21,7 +22,13 @@ namespace 电缆报价系统单机版.测试
         {
             数据库 库 = new 数据库();
             Assert.False(库.Change());
-            库.执行SQL("insert into 表1 (ID, 昵称, 账号) values (1, '测试用户', '1')");
+            using (SqliteConnection 连接 = new SqliteConnection("Data Source=sys.dll"))
+            {
+                连接.Open();
+                SqliteCommand 命令 = new SqliteCommand("insert into 表1 (ID, 昵称, 账号) values (1, ?, '1')", 连接);
+                命令.Parameters.Add(new SqliteParameter { Value = "测试用户" });
+                命令.ExecuteNonQuery();
+            }
             Assert.True(库.Change());
             库.Find();
         }
