@@ -11,6 +11,7 @@ namespace 电缆报价系统单机版
     public partial class 窗口_选择原材料 : Form
     {
         public string 原材料id;
+        数据库 数据库 = new 数据库();
 
         public 窗口_选择原材料()
         {
@@ -27,7 +28,7 @@ namespace 电缆报价系统单机版
             // The root's categories are listed by 生成材料分类; a category lists its materials.
             if (e.Node.Parent == null) return;
             e.Node.Nodes.Clear();
-            foreach (DataRow 行_材料 in new 数据库().返回原材料列表(e.Node.Tag.ToString()).Rows)
+            foreach (DataRow 行_材料 in 数据库.返回原材料列表(e.Node.Tag.ToString()).Rows)
             {
                 TreeNode 节点 = e.Node.Nodes.Add(行_材料["name"].ToString());
                 节点.Tag = 行_材料["ID"].ToString();
