@@ -85,7 +85,7 @@ namespace 电缆报价系统单机版
             this.成本核算表.Height = 220;
             this.成本核算表.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.成本核算表_CellBeginEdit);
             this.成本核算表.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.成本核算表_CellEndEdit);
-            this.成本核算表.ColumnHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.成本核算表_ColumnHeaderMouseDoubleClick);
+            this.成本核算表.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.成本核算表_ColumnHeaderMouseClick);
 
             this.原材料分类.Dock = System.Windows.Forms.DockStyle.Left;
             this.原材料分类.HideSelection = false;

@@ -156,7 +156,8 @@ namespace 电缆报价系统单机版
             BeginInvoke(new MethodInvoker(刷新规格));
         }
 
-        private void 成本核算表_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        // A click on a material column header (the columns are not sortable) picks that slot's material.
+        private void 成本核算表_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.ColumnIndex > 0) 选择物料(e.ColumnIndex);
         }

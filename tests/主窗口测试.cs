@@ -101,18 +101,41 @@ namespace 电缆报价系统单机版.测试
             准备型号();
             new 数据库().添加原材料("1", "绝缘料", "10", "", "");
             主窗口 主 = 打开主窗口("电力电缆", "YJV");
-            应答("窗口_选择原材料", 窗口 =>
-            {
-                TreeView 树 = ((窗口_选择原材料)窗口).TreeView;
-                TreeNode 分类 = 树.Nodes[0].Nodes[0];
-                分类.Expand();
-                TreeNode 材料 = 子节点(分类, "绝缘料");
-                触发(窗口, "TreeView_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(材料, MouseButtons.Left, 2, 0, 0));
-            });
+            选择原材料("绝缘料");
             点击(主, "按钮_添加物料");
             Assert.Equal("3", new 数据库().返回BOM列表("2").Rows[0]["c2"]);
             Assert.Equal("绝缘料", 主.DataGridViewGauge.Columns[7].HeaderText);
             Assert.Equal("绝缘料", 主.成本核算表.Columns[2].HeaderText);
+        }
+
+        [Fact]
+        public void 物料结构_点击表头换掉槽中的原材料()
+        {
+            准备型号();
+            数据库 库 = new 数据库();
+            库.添加原材料("1", "铝", "18.5", "Al", "");
+            库.修改型号物料结构("2", "c2", "3");
+            库.修改用量("2", "3*95", "c2", "10");
+            主窗口 主 = 打开主窗口("电力电缆", "YJV");
+            // (12 × 50 + 10 × 18.5) / 1000 × 1.1 × 1.2 + 0.3
+            Assert.Equal("1.34", 主.DataGridViewGauge.Rows[0].Cells[2].Value);
+            选择原材料("铜");
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(主.成本核算表, new object[] { new DataGridViewCellMouseEventArgs(2, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            Assert.Equal("2", new 数据库().返回BOM列表("2").Rows[0]["c2"]);
+            // (12 × 50 + 10 × 50) / 1000 × 1.1 × 1.2 + 0.3
+            Assert.Equal("1.75", 主.DataGridViewGauge.Rows[0].Cells[2].Value);
+        }
+
+        /// <summary>Answers the next 窗口_选择原材料 by double-clicking the named material of the first category.</summary>
+        static void 选择原材料(string 名称)
+        {
+            应答("窗口_选择原材料", 窗口 =>
+            {
+                TreeNode 分类 = ((窗口_选择原材料)窗口).TreeView.Nodes[0].Nodes[0];
+                分类.Expand();
+                触发(窗口, "TreeView_NodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(子节点(分类, 名称), MouseButtons.Left, 2, 0, 0));
+            });
         }
 
         [Fact]
