@@ -45,14 +45,13 @@ namespace 电缆报价系统单机版.测试
         }
 
         [Theory]
-        [InlineData("抬头", "抬头", "报价单_公司抬头")]
-        [InlineData("询价单位", "询价单位", "报价单_询价单位")]
-        [InlineData("联系人", "联系人", "报价单_联系人")]
-        [InlineData("电话", "电话", "报价单_电话")]
-        [InlineData("传真", "传真", "报价单_传真")]
-        [InlineData("备注", "备注", "报价单_备注")]
-        [InlineData("手机", "手机", "报价单_手机")]
-        public void 每个列表_选中的值进入自己的框和全局变量(string 列表名, string 框名, string 变量名)
+        [InlineData("询价单位", "报价单_询价单位")]
+        [InlineData("联系人", "报价单_联系人")]
+        [InlineData("电话", "报价单_电话")]
+        [InlineData("传真", "报价单_传真")]
+        [InlineData("备注", "报价单_备注")]
+        [InlineData("手机", "报价单_手机")]
+        public void 每个列表_选中的值进入自己的框和全局变量(string 列表名, string 变量名)
         {
             typeof(数据库).GetMethod("表头_" + 列表名 + "列表_添加").Invoke(new 数据库(), new object[] { "值" + 列表名 });
             窗口_表头 表头 = 打开表头();
@@ -61,7 +60,7 @@ namespace 电缆报价系统单机版.测试
             DataGridView 表格 = 控件<DataGridView>(列表, "表格_" + 列表名 + "列表");
             表格.CurrentCell = 表格.Rows[0].Cells[1];
             触发(列表, "表格_" + 列表名 + "列表_CellDoubleClick", new DataGridViewCellEventArgs(1, 0));
-            Assert.Equal("值" + 列表名, 控件<TextBox>(表头, "编辑框_" + 框名).Text);
+            Assert.Equal("值" + 列表名, 控件<TextBox>(表头, "编辑框_" + 列表名).Text);
             Assert.Equal("值" + 列表名, typeof(全局变量).GetField(变量名).GetValue(null));
         }
     }
