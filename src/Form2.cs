@@ -113,6 +113,7 @@ namespace 电缆报价系统单机版
             int dpiX;//横向分辨率
             Graphics graphics = this.CreateGraphics();
             dpiX = (int)graphics.DpiX;
+            graphics.Dispose();
             if (dpiX == 96)//96,96
                 return 1.0F;
             else if (dpiX == 120)//120,120

@@ -62,6 +62,7 @@ namespace 电缆报价系统单机版
             窗口_表头_抬头列表 抬头列表 = new 窗口_表头_抬头列表();
             抬头列表.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             抬头列表.ShowDialog(this);
+            抬头列表.Dispose();
       
         }
 
@@ -168,6 +169,7 @@ namespace 电缆报价系统单机版
             窗口_表头_询价单位列表 询价单位列表 = new 窗口_表头_询价单位列表();
             询价单位列表.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             询价单位列表.ShowDialog(this);
+            询价单位列表.Dispose();
         }
 
         private void 按钮_选择联系人_Click(object sender, EventArgs e)
@@ -175,6 +177,7 @@ namespace 电缆报价系统单机版
             窗口_表头_联系人列表 联系人列表 = new 窗口_表头_联系人列表();
             联系人列表.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             联系人列表.ShowDialog(this);
+            联系人列表.Dispose();
         }
 
         private void 按钮_选择电话_Click(object sender, EventArgs e)
@@ -182,6 +185,7 @@ namespace 电缆报价系统单机版
             窗口_表头_电话列表 电话列表 = new 窗口_表头_电话列表();
             电话列表.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             电话列表.ShowDialog(this);
+            电话列表.Dispose();
         }
 
         private void 按钮_选择传真_Click(object sender, EventArgs e)
@@ -189,6 +193,7 @@ namespace 电缆报价系统单机版
             窗口_表头_传真列表 传真列表 = new 窗口_表头_传真列表();
             传真列表.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             传真列表.ShowDialog(this);
+            传真列表.Dispose();
         }
 
         private void 按钮_选择备注列表_Click(object sender, EventArgs e)
@@ -196,6 +201,7 @@ namespace 电缆报价系统单机版
             窗口_表头_备注列表 备注列表 = new 窗口_表头_备注列表();
             备注列表.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             备注列表.ShowDialog(this);
+            备注列表.Dispose();
         }
 
         /// <summary>
@@ -216,6 +222,7 @@ namespace 电缆报价系统单机版
             窗口_表头_手机列表 手机列表 = new 窗口_表头_手机列表();
             手机列表.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             手机列表.ShowDialog(this);
+            手机列表.Dispose();
         }
 
         /// <summary>

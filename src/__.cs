@@ -118,7 +118,7 @@ namespace 电缆报价系统单机版
                     for (int i = 起始列; i < 终止列; i++)
                     {
                         dt.Columns.Add();
-                        表格.Rows[0].Cells[i].Value = head.GetCell(i).ToString();
+                        表格.Rows[0].Cells[i].Value = head.GetCell(i)?.ToString();
                     }
                     标签_标题.Text =    save.GetCell(0).ToString();
                     head = null;
@@ -127,6 +127,7 @@ namespace 电缆报价系统单机版
                         DataRow dr = dt.NewRow();
                         ArrayList ar = new ArrayList();
                         NPOI.SS.UserModel.IRow row = sheet.GetRow(i);
+                        if (row == null) continue;      //空行没有 IRow
 
                         for (int j = 起始列; j < 终止列; ++j)
                         {
@@ -159,9 +160,11 @@ namespace 电缆报价系统单机版
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                dt = new DataTable();
+                表格.Rows.Clear();
+                MessageBox.Show("读取文件出错：" + ex.Message);
             }
 
         }
@@ -229,9 +232,9 @@ namespace 电缆报价系统单机版
                     }
                     
                 }
-                strtemp2 = strtemp2.Substring(0, strtemp2.Length - 1);
-                strtemp = strtemp.Substring(0, strtemp.Length - 1);
-                sql = sql + "(" + strID + strtemp2 + ") VALUES (" + id + str + strtemp + ")";
+                strtemp2 = (strID + strtemp2).TrimEnd(',');
+                strtemp = (id + str + strtemp).TrimEnd(',');
+                sql = sql + "(" + strtemp2 + ") VALUES (" + strtemp + ")";
 
                 this.主窗口.数据库.执行SQL(sql);
 

@@ -303,18 +303,17 @@ namespace 电缆报价系统单机版
         }
 
         /// <summary>
-        /// The row is matched by its current name, not by 材料id, so duplicate names are all
-        /// overwritten.
+        /// The row is matched by 材料id, so another material of the same name is left as it is.
         /// </summary>
         public void 修改原材料(string 材料id,string 名称,string 新名称, string 材料单价, string 英文名称, string 备注)
         {
-            string sql = "UPDATE  原材料列表  SET name=?,单价=?,英文缩写=?,备注=? where name=?";
+            string sql = "UPDATE  原材料列表  SET name=?,单价=?,英文缩写=?,备注=? where ID=?";
             OleDbCommand command = new OleDbCommand(sql, oleDb);
             command.Parameters.AddWithValue("?", 新名称 ?? "");
             command.Parameters.AddWithValue("?", 材料单价 ?? "");
             command.Parameters.AddWithValue("?", 英文名称 ?? "");
             command.Parameters.AddWithValue("?", 备注 ?? "");
-            command.Parameters.AddWithValue("?", 名称 ?? "");
+            command.Parameters.AddWithValue("?", 材料id ?? "");
             command.ExecuteNonQuery();
         }
 

@@ -9,6 +9,9 @@ namespace 电缆报价系统单机版 {
             RegistryKey myreg1 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
             RegistryKey my2 = myreg1.OpenSubKey(目录, true);
             my2.SetValue(项目名, 值);
+            // my2 stays open: under Mono, closing it empties 读取注册表's handle of the same key,
+            // which reads the value back right after this write.
+            myreg1.Close();
         }
         public static string 读取注册表(string 目录, string 项目名)
         {
@@ -21,9 +24,11 @@ namespace 电缆报价系统单机版 {
             }
             catch
             {
-                写入注册表("SOFTWARE","Again", "0");
+                写入注册表(目录, 项目名, "0");
                  值 = my2.GetValue(项目名).ToString();
             }
+            my2.Close();
+            myreg1.Close();
             return 值;
         }
         public static void 键值名是否存在(string 目录,string name)

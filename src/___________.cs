@@ -121,10 +121,11 @@ namespace 电缆报价系统单机版
 
         private void 表格_联系人列表_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             窗口_表头 p = (窗口_表头)this.Owner;
             // Copy the chosen name into the header window and the global quotation contact, then
             // close.
-            p.编辑框_联系人.Text = 表格_联系人列表.Rows[表格_联系人列表.CurrentRow.Index].Cells[1].Value.ToString();
+            p.编辑框_联系人.Text = 表格_联系人列表.Rows[e.RowIndex].Cells[1].Value.ToString();
             全局变量.报价单_联系人 = p.编辑框_联系人.Text;
             this.Close();
         }

@@ -78,6 +78,8 @@ namespace 电缆报价系统单机版
                     e.Graphics.DrawString(drawString, font, brush, left, Convert.ToInt16(size.Height * i) + i * LineDistance, ScrltrngFrmt);
                 }
             }
+            brush.Dispose();
+            ScrltrngFrmt.Dispose();
         }
     }
 }

@@ -101,8 +101,9 @@ namespace 电缆报价系统单机版
 
         private void 表格_备注列表_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             窗口_表头 p = (窗口_表头)this.Owner;
-            p.编辑框_备注.Text = 表格_备注列表.Rows[表格_备注列表.CurrentRow.Index].Cells[1].Value.ToString();
+            p.编辑框_备注.Text = 表格_备注列表.Rows[e.RowIndex].Cells[1].Value.ToString();
             全局变量.报价单_备注 = p.编辑框_备注.Text;
             this.Close();
         }

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace 电缆报价系统单机版.测试
@@ -213,6 +214,8 @@ namespace 电缆报价系统单机版.测试
             主窗口 主 = 打开主窗口();
             控件<CheckBox>(主, "复选框_低清").Checked = true;
             Assert.Equal("是", 注册表操作.读取注册表("电缆报价系统单机版", "低清"));
+            Registry.CurrentUser.OpenSubKey(@"SOFTWARE\电缆报价系统单机版", true).DeleteValue("未写入的值", false);
+            Assert.Equal("0", 注册表操作.读取注册表("电缆报价系统单机版", "未写入的值"));
             全局变量.低清 = "";
             主窗口 再次 = 打开主窗口();
             Assert.Equal("是", 全局变量.低清);

@@ -59,6 +59,8 @@ namespace 电缆报价系统单机版.测试
             列表.Show(表头);
             DataGridView 表格 = 控件<DataGridView>(列表, "表格_" + 列表名 + "列表");
             表格.CurrentCell = 表格.Rows[0].Cells[1];
+            触发(列表, "表格_" + 列表名 + "列表_CellDoubleClick", new DataGridViewCellEventArgs(1, -1));
+            Assert.True(列表.Visible);
             触发(列表, "表格_" + 列表名 + "列表_CellDoubleClick", new DataGridViewCellEventArgs(1, 0));
             Assert.Equal("值" + 列表名, 控件<TextBox>(表头, "编辑框_" + 列表名).Text);
             Assert.Equal("值" + 列表名, typeof(全局变量).GetField(变量名).GetValue(null));

@@ -43,6 +43,7 @@ namespace 电缆报价系统单机版.测试
         [InlineData("0", "零元整")]
         [InlineData("10001", "壹万零壹元整")]
         [InlineData("100010000", "壹亿零壹万元整")]
+        [InlineData("100100000", "壹亿零壹拾万元整")]
         [InlineData("1234567.89", "壹佰贰拾叁万肆仟伍佰陆拾柒元捌角玖分")]
         [InlineData("10000000000000", "溢出")]
         public void 金额转换_大写金额(string 金额, string 大写)
