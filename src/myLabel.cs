@@ -40,7 +40,7 @@ namespace 电缆报价系统单机版
 
             float left = 0; //绘制开始位置
             float top = 0;
-            System.Drawing.StringFormat ScrltrngFrmt = new StringFormat();
+            System.Drawing.StringFormat format = new StringFormat();
 
             int subLength = 1; //绘制文本的截取下标
             lineCount = txt.Length;
@@ -68,18 +68,18 @@ namespace 电缆报价系统单机版
                 {
                     string drawString = txt;
                     e.Graphics.DrawString(drawString, font, brush, left,
-                        Convert.ToInt16(size.Height * i) + i * LineDistance, ScrltrngFrmt);
+                        Convert.ToInt16(size.Height * i) + i * LineDistance, format);
                     break;
                 }
                 else //绘制能在Label中显示的文本
                 {
                     string drawString = txt.Substring(0, subLength);
                     txt = txt.Substring(subLength);
-                    e.Graphics.DrawString(drawString, font, brush, left, Convert.ToInt16(size.Height * i) + i * LineDistance, ScrltrngFrmt);
+                    e.Graphics.DrawString(drawString, font, brush, left, Convert.ToInt16(size.Height * i) + i * LineDistance, format);
                 }
             }
             brush.Dispose();
-            ScrltrngFrmt.Dispose();
+            format.Dispose();
         }
     }
 }

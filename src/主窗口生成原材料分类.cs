@@ -19,16 +19,16 @@ namespace 电缆报价系统单机版
             foreach (DataRow dataRow in DT.Rows)
             {
 
-                TreeNode jdd = new TreeNode(dataRow["name"].ToString());
-                jdd.Tag = dataRow["id"].ToString();
-                jdd.ImageIndex = 0;
-                rootNode.Nodes.Add(jdd);
+                TreeNode 树节点 = new TreeNode(dataRow["name"].ToString());
+                树节点.Tag = dataRow["id"].ToString();
+                树节点.ImageIndex = 0;
+                rootNode.Nodes.Add(树节点);
 
                 // A placeholder child makes each category show an expand marker before its real
                 // children are loaded.
                 TreeNode cnode = new TreeNode();    //向指定节点下添加新的子节点
                 cnode.Text = "子节点";
-                jdd.Nodes.Add(cnode);
+                树节点.Nodes.Add(cnode);
             };
             rootNode.Expand();
         }

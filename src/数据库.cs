@@ -14,14 +14,14 @@ namespace 电缆报价系统单机版
     /// </summary>
     public class 数据库
     {
-        string str = Directory.GetCurrentDirectory();
+        string 工作目录 = Directory.GetCurrentDirectory();
         OleDbConnection oleDb = new OleDbConnection();
         public 数据库()
         {
             // The database is a Jet file named sys.dll in the current working directory, not the
             // executable's folder, so starting the tool from another directory opens the wrong
             // path or fails here.
-            oleDb.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + str + "\\sys.dll;Persist Security Info=False;Jet OLEDB:DataBase Password='DB_PASSWORD_PLACEHOLDER'";
+            oleDb.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + 工作目录 + "\\sys.dll;Persist Security Info=False;Jet OLEDB:DataBase Password='DB_PASSWORD_PLACEHOLDER'";
             // The connection is opened once in the constructor and held for the object's lifetime;
             // every method below assumes it is already open.
             oleDb.Open();

@@ -6,37 +6,37 @@ namespace 电缆报价系统单机版 {
     {
         public static void 写入注册表(string 目录, string 项目名, string 值)
         {
-            RegistryKey myreg1 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
-            RegistryKey my2 = myreg1.OpenSubKey(目录, true);
-            my2.SetValue(项目名, 值);
-            // my2 stays open: under Mono, closing it empties 读取注册表's handle of the same key,
+            RegistryKey 软件键 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
+            RegistryKey 目录键 = 软件键.OpenSubKey(目录, true);
+            目录键.SetValue(项目名, 值);
+            // 目录键 stays open: under Mono, closing it empties 读取注册表's handle of the same key,
             // which reads the value back right after this write.
-            myreg1.Close();
+            软件键.Close();
         }
         public static string 读取注册表(string 目录, string 项目名)
         {
-            RegistryKey myreg1 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
-            RegistryKey my2 = myreg1.OpenSubKey(目录, true);
+            RegistryKey 软件键 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
+            RegistryKey 目录键 = 软件键.OpenSubKey(目录, true);
             string 值;
             try
             {
-                 值 = my2.GetValue(项目名).ToString();
+                 值 = 目录键.GetValue(项目名).ToString();
             }
             catch
             {
                 写入注册表(目录, 项目名, "0");
-                 值 = my2.GetValue(项目名).ToString();
+                 值 = 目录键.GetValue(项目名).ToString();
             }
-            my2.Close();
-            myreg1.Close();
+            目录键.Close();
+            软件键.Close();
             return 值;
         }
         public static void 键值名是否存在(string 目录,string name)
         {
-            RegistryKey myreg1 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
-            RegistryKey my2 = myreg1.OpenSubKey(目录, true);
-            string[] values = my2.GetValueNames();  //获取所有值名
-            myreg1.Close();
+            RegistryKey 软件键 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
+            RegistryKey 目录键 = 软件键.OpenSubKey(目录, true);
+            string[] values = 目录键.GetValueNames();  //获取所有值名
+            软件键.Close();
             Boolean 存在 = false;
             foreach (String 值名 in values)
             {
@@ -56,9 +56,9 @@ namespace 电缆报价系统单机版 {
         }
         public static void 目录是否存在(string name)
         {
-            RegistryKey myreg1 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
-            string[] values = myreg1.GetSubKeyNames();  //获取所有值名
-            myreg1.Close();
+            RegistryKey 软件键 = Registry.CurrentUser.OpenSubKey("SOFTWARE");
+            string[] values = 软件键.GetSubKeyNames();  //获取所有值名
+            软件键.Close();
             Boolean 存在 = false;
             foreach (String 值名 in values)
             {
@@ -78,9 +78,9 @@ namespace 电缆报价系统单机版 {
         }
         public static void 创建目录(string name)
         {
-            RegistryKey myreg1 = Registry.CurrentUser;
-            RegistryKey my2 = myreg1.OpenSubKey("SOFTWARE", true);
-            my2.CreateSubKey(name);
+            RegistryKey 用户键 = Registry.CurrentUser;
+            RegistryKey 软件键 = 用户键.OpenSubKey("SOFTWARE", true);
+            软件键.CreateSubKey(name);
         }
 
     }

@@ -28,7 +28,7 @@ namespace 电缆报价系统单机版
             
             // The selected tree node's Tag holds the model ID as a string.
             string 型号id=(string)窗口.ModelTreeView.SelectedNode.Tag;
-            DataTable 结构m = 窗口.数据库.返回BOM列表(型号id);
+            DataTable 物料结构 = 窗口.数据库.返回BOM列表(型号id);
 
 
             List<string> 原材料id列表 = new List<string>();
@@ -38,7 +38,7 @@ namespace 电缆报价系统单机版
             for (int i = 1; i <= 15; i++)
             {
                 // A model ID with no row makes Rows[0] throw.
-                string cid = 结构m.Rows[0]["c" + i.ToString()].ToString();
+                string cid = 物料结构.Rows[0]["c" + i.ToString()].ToString();
                 if (cid != "")
                 {
                     列数 = i;
@@ -53,7 +53,7 @@ namespace 电缆报价系统单机版
             for (int i = 1; i <= 列数; i++)
             {
                 
-                string cid = 结构m.Rows[0]["c" + i.ToString()].ToString();
+                string cid = 物料结构.Rows[0]["c" + i.ToString()].ToString();
                 
 
                 if (cid!="")

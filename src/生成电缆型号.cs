@@ -25,9 +25,9 @@ namespace 电缆报价系统单机版
                 根.Nodes.Add(树节点);
                 // Placeholder child gives the model node an expand box before its real children
                 // are loaded.
-                TreeNode 自节点 = new TreeNode();
-                自节点.Text = "子节点";
-                树节点.Nodes.Add(自节点);
+                TreeNode 子节点 = new TreeNode();
+                子节点.Text = "子节点";
+                树节点.Nodes.Add(子节点);
             }
             根.Expand();
         }

@@ -68,19 +68,19 @@ namespace 电缆报价系统单机版
 
             foreach (DataRow 行_规格 in 表_规格.Rows)
             {
-                Double BOM重量 = 0.0;               
+                Double 材料成本 = 0.0;               
                 // Any usage or unit price that is blank or not a number counts as zero. Example:
                 // usage 12 at unit price 50 adds 600.
                 for (int i = 1; i <= BOM列数; i++)
                 {
-                    int 原材料类别;
-                    try { 原材料类别 = Convert.ToInt32(列表_原材料使用[i - 1]); }
-                    catch { 原材料类别 = 0; }
+                    int 原材料编号;
+                    try { 原材料编号 = Convert.ToInt32(列表_原材料使用[i - 1]); }
+                    catch { 原材料编号 = 0; }
 
                     string 材料价格;
-                    if (原材料类别 != 0)
+                    if (原材料编号 != 0)
                     {
-                        try { 材料价格 = 字典_单价[原材料类别.ToString()]; }
+                        try { 材料价格 = 字典_单价[原材料编号.ToString()]; }
                         catch { 材料价格 = "0"; }
                     }
                     else { 材料价格 = "0"; }
@@ -95,7 +95,7 @@ namespace 电缆报价系统单机版
                     try { Convert.ToDouble(材料价格); }
                     catch { 材料价格 = "0"; }
 
-                    BOM重量 = BOM重量 + Convert.ToDouble(使用) * Convert.ToDouble(材料价格);
+                    材料成本 = 材料成本 + Convert.ToDouble(使用) * Convert.ToDouble(材料价格);
                 }
 
                 Double 型号价格 = 0.0;
@@ -116,7 +116,7 @@ namespace 电缆报价系统单机版
                 {
                     // Example: BOM 600, fee 0.1, profit 0.2, other 300 gives 0.6 × 1.1 × 1.2 + 0.3
                     // = 1.09. If a fee, profit or other value does not parse, the price stays 0.
-                    型号价格 = Math.Round((BOM重量 / 1000.00) * (1.00 + Convert.ToDouble(加工费)) * (1.00 + Convert.ToDouble(利润)) + Convert.ToDouble(其它) / 1000.00, 2);
+                    型号价格 = Math.Round((材料成本 / 1000.00) * (1.00 + Convert.ToDouble(加工费)) * (1.00 + Convert.ToDouble(利润)) + Convert.ToDouble(其它) / 1000.00, 2);
                 }
                 catch { }
 

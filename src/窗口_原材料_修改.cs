@@ -36,13 +36,13 @@ namespace 电缆报价系统单机版
         private void 按钮_修改_Click(object sender, EventArgs e)
         {
             主窗口 主窗口 = (主窗口)Owner;
-            string 类型 = 主窗口.材料列表.Rows[选中行].Cells[1].Value.ToString();
+            string 名称 = 主窗口.材料列表.Rows[选中行].Cells[1].Value.ToString();
             string 材料名称 = 编辑框_材料名称.Text;
             string 材料价格 = 编辑框_材料价格.Text;
             string 英文简称 = 编辑框_英文简称.Text;
             string 备注 = 编辑框_备注.Text;
 
-            主窗口.数据库.修改原材料(材料id, 类型, 材料名称, 材料价格, 英文简称, 备注);
+            主窗口.数据库.修改原材料(材料id, 名称, 材料名称, 材料价格, 英文简称, 备注);
             主窗口.材料列表.Rows[选中行].Cells[2].Value = 材料价格.ToString();
 
             TreeNode 节点 = 主窗口.ModelTreeView.SelectedNode;

@@ -135,7 +135,7 @@ namespace 电缆报价系统单机版
             this.按钮_修改.TabIndex = 25;
             this.按钮_修改.Text = "修  改";
             this.按钮_修改.UseVisualStyleBackColor = true;
-            this.按钮_修改.Click += new System.EventHandler(this.按钮_修改_Click_1);
+            this.按钮_修改.Click += new System.EventHandler(this.按钮_修改_Click);
             // 
             // 窗口_原材料_分类修改
             // 

@@ -24,7 +24,7 @@ namespace 电缆报价系统单机版
 
         }
 
-        private void 按钮_修改_Click_1(object sender, EventArgs e)
+        private void 按钮_修改_Click(object sender, EventArgs e)
         {
             主窗口 owner = (主窗口)Owner;
             string 类型名 = owner.原材料分类.SelectedNode.Text;

@@ -34,7 +34,7 @@ namespace 电缆报价系统单机版
             this.表格 = new System.Windows.Forms.DataGridView();
             this.序号 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.按钮_打开 = new System.Windows.Forms.Button();
-            this.开始_开始导入 = new System.Windows.Forms.Button();
+            this.按钮_开始导入 = new System.Windows.Forms.Button();
             this.标签_标题 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.表格)).BeginInit();
             this.SuspendLayout();
@@ -103,16 +103,16 @@ namespace 电缆报价系统单机版
             this.按钮_打开.UseVisualStyleBackColor = true;
             this.按钮_打开.Click += new System.EventHandler(this.按钮_导入_Click);
             // 
-            // 开始_开始导入
+            // 按钮_开始导入
             // 
-            this.开始_开始导入.Location = new System.Drawing.Point(12, 65);
-            this.开始_开始导入.Name = "开始_开始导入";
-            this.开始_开始导入.Size = new System.Drawing.Size(211, 47);
-            this.开始_开始导入.TabIndex = 24;
-            this.开始_开始导入.Text = "2.开 始 导 入";
-            this.开始_开始导入.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.开始_开始导入.UseVisualStyleBackColor = true;
-            this.开始_开始导入.Click += new System.EventHandler(this.开始_开始导入_Click);
+            this.按钮_开始导入.Location = new System.Drawing.Point(12, 65);
+            this.按钮_开始导入.Name = "按钮_开始导入";
+            this.按钮_开始导入.Size = new System.Drawing.Size(211, 47);
+            this.按钮_开始导入.TabIndex = 24;
+            this.按钮_开始导入.Text = "2.开 始 导 入";
+            this.按钮_开始导入.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.按钮_开始导入.UseVisualStyleBackColor = true;
+            this.按钮_开始导入.Click += new System.EventHandler(this.按钮_开始导入_Click);
             // 
             // 标签_标题
             // 
@@ -130,7 +130,7 @@ namespace 电缆报价系统单机版
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(2014, 1230);
             this.Controls.Add(this.标签_标题);
-            this.Controls.Add(this.开始_开始导入);
+            this.Controls.Add(this.按钮_开始导入);
             this.Controls.Add(this.按钮_打开);
             this.Controls.Add(this.表格);
             this.Name = "窗口_导入";
@@ -147,7 +147,7 @@ namespace 电缆报价系统单机版
         public System.Windows.Forms.DataGridView 表格;
         private System.Windows.Forms.DataGridViewTextBoxColumn 序号;
         private System.Windows.Forms.Button 按钮_打开;
-        private System.Windows.Forms.Button 开始_开始导入;
+        private System.Windows.Forms.Button 按钮_开始导入;
         private System.Windows.Forms.Label 标签_标题;
     }
 }

@@ -136,8 +136,8 @@ namespace 电缆报价系统单机版
                                 string temp = row.GetCell(j).ToString();
                                 if (temp.StartsWith("."))
                                 {
-                                    double b12222 = Convert.ToDouble(temp);
-                                    dr[j] = b12222.ToString();
+                                    double 数值 = Convert.ToDouble(temp);
+                                    dr[j] = 数值.ToString();
 
                                 }
                                 else
@@ -203,38 +203,37 @@ namespace 电缆报价系统单机版
             }
         }
 
-        private void 开始_开始导入_Click(object sender, EventArgs e)
+        private void 按钮_开始导入_Click(object sender, EventArgs e)
         {
             string 型号id = this.主窗口.ModelTreeView.SelectedNode.Tag.ToString();
-            string tableName = 型号id;
             string sql; //要执行的sql 语句  
-            string strID = "ID,规格,加工费,利润,其它,";
-            string str;
-            string strtemp2 = "";
-            string strtemp = "";
+            string 固定列名 = "ID,规格,加工费,利润,其它,";
+            string 固定列值;
+            string 列名 = "";
+            string 列值 = "";
             foreach (DataRow dr in dt.Rows)
             {
                 string id = this.主窗口.数据库.返回型号规格尾id(型号id) + ",";
-                str = "";
-                strtemp2 = "";
-                strtemp = "";
+                固定列值 = "";
+                列名 = "";
+                列值 = "";
                 sql = "";
-                sql = "INSERT INTO " + tableName;   //sql 语句去掉  要插入的段数的value    (1,2,3)，
+                sql = "INSERT INTO " + 型号id;   //sql 语句去掉  要插入的段数的value    (1,2,3)，
                 for (int i = 0; i < dt.Columns.Count; i++)
                 {
                     if (i <= 4 & i > 0) { 
-                        str = str + "'" + dr[i].ToString().Replace("'", "''") + "',";
+                        固定列值 = 固定列值 + "'" + dr[i].ToString().Replace("'", "''") + "',";
                     }
                     if (i > 4)
                     {
-                        strtemp2 = strtemp2 + "c" + (i - 4).ToString() + ",";
-                        strtemp = strtemp + "'" + dr[i].ToString().Replace("'", "''") + "',";
+                        列名 = 列名 + "c" + (i - 4).ToString() + ",";
+                        列值 = 列值 + "'" + dr[i].ToString().Replace("'", "''") + "',";
                     }
                     
                 }
-                strtemp2 = (strID + strtemp2).TrimEnd(',');
-                strtemp = (id + str + strtemp).TrimEnd(',');
-                sql = sql + "(" + strtemp2 + ") VALUES (" + strtemp + ")";
+                列名 = (固定列名 + 列名).TrimEnd(',');
+                列值 = (id + 固定列值 + 列值).TrimEnd(',');
+                sql = sql + "(" + 列名 + ") VALUES (" + 列值 + ")";
 
                 this.主窗口.数据库.执行SQL(sql);
 

@@ -57,7 +57,7 @@ namespace 电缆报价系统单机版
         /// Opens the letterhead pick list modally, with this window as its owner, and blocks until
         /// it closes. The other 按钮_选择 handlers follow the same pattern for their own lists.
         /// </summary>
-        private void 按钮_表头_选择_Click(object sender, EventArgs e)
+        private void 按钮_选择表头_Click(object sender, EventArgs e)
         {
             窗口_表头_抬头列表 抬头列表 = new 窗口_表头_抬头列表();
             抬头列表.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -66,7 +66,7 @@ namespace 电缆报价系统单机版
       
         }
 
-        private void 窗口_抬头_Load(object sender, EventArgs e)
+        private void 窗口_表头_Load(object sender, EventArgs e)
         {
             
 
@@ -571,7 +571,7 @@ namespace 电缆报价系统单机版
             this.按钮_选择表头.TabIndex = 16;
             this.按钮_选择表头.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.按钮_选择表头.UseVisualStyleBackColor = false;
-            this.按钮_选择表头.Click += new System.EventHandler(this.按钮_表头_选择_Click);
+            this.按钮_选择表头.Click += new System.EventHandler(this.按钮_选择表头_Click);
             // 
             // 窗口_表头
             // 
@@ -608,7 +608,7 @@ namespace 电缆报价系统单机版
             this.MinimizeBox = false;
             this.Name = "窗口_表头";
             this.Text = "表头设置";
-            this.Load += new System.EventHandler(this.窗口_抬头_Load);
+            this.Load += new System.EventHandler(this.窗口_表头_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

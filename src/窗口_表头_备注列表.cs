@@ -83,9 +83,9 @@ namespace 电缆报价系统单机版
         {
             if (表格_备注列表.SelectedRows.Count > 0)
             {
-                int id = 表格_备注列表.CurrentRow.Index;
-                String 处理_备注 = 表格_备注列表.Rows[id].Cells[1].Value.ToString();
-                String 处理_id = 表格_备注列表.Rows[id].Cells[2].Value.ToString();
+                int 行号 = 表格_备注列表.CurrentRow.Index;
+                String 处理_备注 = 表格_备注列表.Rows[行号].Cells[1].Value.ToString();
+                String 处理_id = 表格_备注列表.Rows[行号].Cells[2].Value.ToString();
 
                 if (MessageBox.Show("您确定要删除 " + 处理_备注 + " 这个备注吗?", "",
                           MessageBoxButtons.OKCancel, MessageBoxIcon.Question,

@@ -14,9 +14,9 @@ namespace 电缆报价系统单机版
 
         private void 按钮_修改_Click(object sender, EventArgs e)
         {
-            int id = 父窗口.表格_抬头列表.CurrentRow.Index;
+            int 行号 = 父窗口.表格_抬头列表.CurrentRow.Index;
 
-            String 处理_id = 父窗口.表格_抬头列表.Rows[id].Cells[2].Value.ToString();
+            String 处理_id = 父窗口.表格_抬头列表.Rows[行号].Cells[2].Value.ToString();
 
             父窗口.父窗口.主窗口.数据库.表头_抬头列表_修改(处理_id, 编辑框_抬头.Text);
 
@@ -29,9 +29,9 @@ namespace 电缆报价系统单机版
         {
             父窗口 = (窗口_表头_抬头列表)this.Owner;
 
-            int id = 父窗口.表格_抬头列表.CurrentRow.Index;
-            String 处理_id = 父窗口.表格_抬头列表.Rows[id].Cells[1].Value.ToString();
-            编辑框_抬头.Text = 处理_id;
+            int 行号 = 父窗口.表格_抬头列表.CurrentRow.Index;
+            String 处理_抬头 = 父窗口.表格_抬头列表.Rows[行号].Cells[1].Value.ToString();
+            编辑框_抬头.Text = 处理_抬头;
 
         }
     }

@@ -20,9 +20,9 @@ namespace 电缆报价系统单机版
         {
             // Cell 2 of the current row holds the hidden database ID, which identifies the record
             // to update.
-            int id = 父窗口.表格_电话列表.CurrentRow.Index;
+            int 行号 = 父窗口.表格_电话列表.CurrentRow.Index;
 
-            String 处理_id = 父窗口.表格_电话列表.Rows[id].Cells[2].Value.ToString();
+            String 处理_id = 父窗口.表格_电话列表.Rows[行号].Cells[2].Value.ToString();
 
             父窗口.父窗口.主窗口.数据库.表头_电话列表_修改(处理_id, 编辑框_电话.Text);
 
@@ -36,10 +36,10 @@ namespace 电缆报价系统单机版
         {
             父窗口 = (窗口_表头_电话列表)this.Owner;
 
-            int id = 父窗口.表格_电话列表.CurrentRow.Index;
+            int 行号 = 父窗口.表格_电话列表.CurrentRow.Index;
             // Cell 1 is the visible phone text, used to pre-fill the edit box.
-            String 处理_id = 父窗口.表格_电话列表.Rows[id].Cells[1].Value.ToString();
-            编辑框_电话.Text = 处理_id;
+            String 处理_电话 = 父窗口.表格_电话列表.Rows[行号].Cells[1].Value.ToString();
+            编辑框_电话.Text = 处理_电话;
 
         }
     }

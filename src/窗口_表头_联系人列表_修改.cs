@@ -17,10 +17,10 @@ namespace 电缆报价系统单机版
 
         private void 按钮_修改_Click(object sender, EventArgs e)
         {
-            int id = 父窗口.表格_联系人列表.CurrentRow.Index;
+            int 行号 = 父窗口.表格_联系人列表.CurrentRow.Index;
 
             // Cell 2 is the hidden ID column, which identifies the record to update.
-            String 处理_id = 父窗口.表格_联系人列表.Rows[id].Cells[2].Value.ToString();
+            String 处理_id = 父窗口.表格_联系人列表.Rows[行号].Cells[2].Value.ToString();
 
             父窗口.父窗口.主窗口.数据库.表头_联系人列表_修改(处理_id, 编辑框_联系人.Text);
 
@@ -34,10 +34,10 @@ namespace 电缆报价系统单机版
         {
             父窗口 = (窗口_表头_联系人列表)this.Owner;
 
-            int id = 父窗口.表格_联系人列表.CurrentRow.Index;
+            int 行号 = 父窗口.表格_联系人列表.CurrentRow.Index;
             // Cell 1 is the visible contact name, used to pre-fill the edit box.
-            String 处理_id = 父窗口.表格_联系人列表.Rows[id].Cells[1].Value.ToString();
-            编辑框_联系人.Text = 处理_id;
+            String 处理_联系人 = 父窗口.表格_联系人列表.Rows[行号].Cells[1].Value.ToString();
+            编辑框_联系人.Text = 处理_联系人;
 
         }
     }

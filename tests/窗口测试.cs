@@ -20,7 +20,7 @@ namespace 电缆报价系统单机版.测试
                 new[] { "1", "3*150", "0.1", "0.2", "300", "12" },
                 new[] { "2", "3*185", "", "", "", "24" });
             Assert.Equal(3, 导入.表格.RowCount);
-            点击(导入, "开始_开始导入");
+            点击(导入, "按钮_开始导入");
 
             DataGridView 规格表 = ((主窗口)导入.Owner).DataGridViewGauge;
             Assert.Equal(new[] { "3*95", "3*150", "3*185" }, 规格表.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
@@ -38,7 +38,7 @@ namespace 电缆报价系统单机版.测试
                 null,
                 new[] { "3", "3*185", "0.1", "0.2", "300" });
             Assert.Equal(3, 导入.表格.RowCount);
-            点击(导入, "开始_开始导入");
+            点击(导入, "按钮_开始导入");
             Assert.Equal(new[] { "3*95", "3*150", "3*185" }, ((主窗口)导入.Owner).DataGridViewGauge.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
         }
 
@@ -54,7 +54,7 @@ namespace 电缆报价系统单机版.测试
                 new[] { "2", "3*185", ".x", "", "", "24" });
             Assert.True(提示了);
             Assert.Equal(0, 导入.表格.RowCount);
-            点击(导入, "开始_开始导入");
+            点击(导入, "按钮_开始导入");
             Assert.Equal(1, ((主窗口)导入.Owner).DataGridViewGauge.RowCount);
         }
 
