@@ -35,7 +35,7 @@ namespace 电缆报价系统单机版
             int lineCount = Convert.ToInt16(size.Width / this.Width) + 1; //计算能换行几次
             // The height is set from the estimate. AutoSize is turned off so the control does not
             // resize itself back.
-            this.Height = (int)Convert.ToInt16((size.Height + lineDistance) * lineCount); //自动调整高度大小
+            this.Height = Convert.ToInt16((size.Height + lineDistance) * lineCount); //自动调整高度大小
             this.AutoSize = false;
 
             float left = 0; //绘制开始位置

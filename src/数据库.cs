@@ -631,7 +631,7 @@ namespace 电缆报价系统单机版
                 bh = ((int)DT.Rows[0]["ID"] + 1).ToString();
             }
             OleDbCommand command = new OleDbCommand(sql, oleDb);
-            int result = command.ExecuteNonQuery();
+            command.ExecuteNonQuery();
             return bh;
         }
 

@@ -43,7 +43,7 @@ namespace 电缆报价系统单机版
             string 备注 = 编辑框_备注.Text;
 
             主窗口.数据库.修改原材料(材料id, 名称, 材料名称, 材料价格, 英文简称, 备注);
-            主窗口.材料列表.Rows[选中行].Cells[2].Value = 材料价格.ToString();
+            主窗口.材料列表.Rows[选中行].Cells[2].Value = 材料价格;
 
             TreeNode 节点 = 主窗口.ModelTreeView.SelectedNode;
             // Clearing and then reselecting the same model node makes selection fire again,

@@ -16,7 +16,7 @@ namespace 电缆报价系统单机版
         private void 窗口_型号_修改_Load(object sender, EventArgs e)
         {
             主窗口 主窗口 = (主窗口)Owner;
-            string 型号名称 = 主窗口.ModelTreeView.SelectedNode.Text.ToString();
+            string 型号名称 = 主窗口.ModelTreeView.SelectedNode.Text;
             编辑框_型号名称.Text = 型号名称;
         }
 

@@ -37,7 +37,7 @@ namespace 电缆报价系统单机版
             DialogResult dr = 打开对话框.ShowDialog();
             if (dr == System.Windows.Forms.DialogResult.OK)
             {
-                string url = 打开对话框.FileName.ToString();
+                string url = 打开对话框.FileName;
                 this.ReadExcel(url);
             }
 

@@ -213,7 +213,7 @@ namespace 电缆报价系统单机版
         {
             // ToLongDateString uses the current culture's long date pattern, so the stored text
             // depends on the machine's regional settings.
-            全局变量.报价单_报价日期 = 日期框.Value.ToLongDateString().ToString();
+            全局变量.报价单_报价日期 = 日期框.Value.ToLongDateString();
             
         }
 

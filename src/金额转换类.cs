@@ -51,10 +51,10 @@ namespace 电缆报价系统单机版
             len = prestr.Length;
 
             //判断长度，防止溢出
-            if (len > 15) return "溢出";
+            if (len > unit.Length) return "溢出";
             // Right-aligns the unit table so the last digit always maps to 分. For example, 1234.5
             // gives "123450", len 6, and units "仟佰拾元角分".
-            unit = unit.Substring(15 - len);
+            unit = unit.Substring(unit.Length - len);
 
 
             for (int i = 0; i < len; i++)
