@@ -174,10 +174,12 @@ namespace 电缆报价系统单机版
         void 选择物料(int 槽)
         {
             if (选中型号 == null) return;
-            窗口_选择原材料 选择 = new 窗口_选择原材料();
-            选择.StartPosition = FormStartPosition.CenterScreen;
-            if (选择.ShowDialog(this) != DialogResult.OK) return;
-            数据库.修改型号物料结构(选中型号.Tag.ToString(), "c" + 槽, 选择.原材料id);
+            using (窗口_选择原材料 选择 = new 窗口_选择原材料())
+            {
+                选择.StartPosition = FormStartPosition.CenterScreen;
+                if (选择.ShowDialog(this) != DialogResult.OK) return;
+                数据库.修改型号物料结构(选中型号.Tag.ToString(), "c" + 槽, 选择.原材料id);
+            }
             刷新规格();
         }
 
@@ -199,6 +201,7 @@ namespace 电缆报价系统单机版
             窗口_型号_修改 修改 = new 窗口_型号_修改();
             修改.StartPosition = FormStartPosition.CenterScreen;
             修改.ShowDialog(this);
+            修改.Dispose();
         }
 
         private void 按钮_删除型号_Click(object sender, EventArgs e)
@@ -217,6 +220,7 @@ namespace 电缆报价系统单机版
             窗口_导入 导入 = new 窗口_导入();
             导入.StartPosition = FormStartPosition.CenterScreen;
             导入.ShowDialog(this);
+            导入.Dispose();
         }
 
         private void 按钮_添加规格_Click(object sender, EventArgs e)
@@ -282,6 +286,7 @@ namespace 电缆报价系统单机版
             窗口_原材料_添加 添加 = new 窗口_原材料_添加();
             添加.StartPosition = FormStartPosition.CenterScreen;
             添加.ShowDialog(this);
+            添加.Dispose();
             选中原材料分类();
         }
 
@@ -291,6 +296,7 @@ namespace 电缆报价系统单机版
             窗口_原材料_修改 修改 = new 窗口_原材料_修改();
             修改.StartPosition = FormStartPosition.CenterScreen;
             修改.ShowDialog(this);
+            修改.Dispose();
             刷新节点(原材料分类.SelectedNode);
             选中原材料分类();
         }
@@ -301,6 +307,7 @@ namespace 电缆报价系统单机版
             窗口_原材料_分类修改 修改 = new 窗口_原材料_分类修改();
             修改.StartPosition = FormStartPosition.CenterScreen;
             修改.ShowDialog(this);
+            修改.Dispose();
         }
 
         private void 按钮_删除原材料_Click(object sender, EventArgs e)
@@ -355,11 +362,14 @@ namespace 电缆报价系统单机版
             窗口_表头 表头 = new 窗口_表头();
             表头.StartPosition = FormStartPosition.CenterScreen;
             表头.ShowDialog(this);
+            表头.Dispose();
         }
 
         private void 按钮_打印_Click(object sender, EventArgs e)
         {
-            new 打印窗口().ShowDialog(this);
+            打印窗口 打印 = new 打印窗口();
+            打印.ShowDialog(this);
+            打印.Dispose();
         }
     }
 }
